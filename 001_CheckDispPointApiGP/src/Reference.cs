@@ -2006,4 +2006,28 @@ namespace CheckDispPoint.ApiGP {
 			}
 		}
 	}
+	
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
+	[global::System.SerializableAttribute()]
+	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+	[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+	[global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.generalparcel.cz/")]
+	public class ColliHistory {
+	}
+	
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
+	[global::System.SerializableAttribute()]
+	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+	[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+	[global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.generalparcel.cz/")]
+	public class PackageService {
+	}
+	
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
+	[global::System.SerializableAttribute()]
+	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+	[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+	[global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.generalparcel.cz/")]
+	public class PackageRow {
+	}
 }

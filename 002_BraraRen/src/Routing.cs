@@ -79,7 +79,7 @@ namespace BraraRen
                 {
                     // Each file is read from the folder given by path; a read or parse failure
                     // shows a warning and skips only that file.
-                    helper.AddRange(File.ReadAllLines(path + "\\" + it.Text));
+                    helper.AddRange(File.ReadAllLines(Path.Combine(path, it.Text)));
                     setList(helper, it.Text);
                     helper.Clear();
                     // The last four characters, the file extension, are dropped so the combo entry

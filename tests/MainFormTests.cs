@@ -40,6 +40,7 @@ namespace BraraRen.Tests
         {
             var layout = main.settings.highlightedColumnsList.First(h => h.Name == (line.StartsWith("11") ? "Parcel" : "Cargo")).settingsList;
             var col = layout.First(c => c.colTitle == column && (c.preFix == null || c.preFix == line.Substring(0, 1)));
+            line = line.PadRight(col.posTo);
             return line.Substring(0, col.posFrom - 1) + value.PadRight(col.posTo - col.posFrom + 1) + line.Substring(col.posTo);
         }
     }

@@ -132,8 +132,8 @@ namespace BraraRen
             var list = new List<string>();
             var error = "";
             var warnings = "";
-            // Version "02" reads the reference from CC records, other versions from C; the value
-            // comparison still looks up C in both branches.
+            // Version "02" reads the reference and the value lookup from CC records, other versions
+            // from C.
             if (cargo.A.FirstOrDefault(f => f.VerziEDI != null).VerziEDI == "02")
             {
                 //KD - 5, Chyba KD
@@ -154,7 +154,7 @@ namespace BraraRen
                           String.Compare(
                               cargo.K.FirstOrDefault(
                                       f => f.Pozice ==
-                                           cargo.C.FirstOrDefault(f2 => f2.Radek == row).Pozice)
+                                           cargo.CC.FirstOrDefault(f2 => f2.Radek == row).Pozice)
                                   .HodnotaDobirky, "0") == 0))
                 {
                     // 5C3: no reference, yet a K record exists at that position with a value of

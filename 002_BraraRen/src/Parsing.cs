@@ -157,7 +157,8 @@ namespace BraraRen
 
         /// <summary>
         /// Splits each non-empty line by the ranges for its first character and hands the fields to
-        /// cargo in file order; last stays null throughout.
+        /// cargo in file order; last holds the EDI version of the A record, so the records after it
+        /// are split as that version.
         /// </summary>
         public void upLoadCargo(string[] lines, string settingName, SettingsHelper helper, CargoEDI cargo)
         {
@@ -208,6 +209,8 @@ namespace BraraRen
                     // The prefix and position are registered before the fields, so the per-record
                     // call sees this line already listed.
                     cargo.setUp(zaznam, position);
+                    if (zaznam == "A")
+                        last = stringArr[8];
                     cargo.setUp(zaznam, last, stringArr, head);
                     stringArr.Clear();
                     head++;

@@ -143,7 +143,7 @@ namespace BraraRen
 			return radioButton_Parcel.Checked ? "Parcel" : "Cargo";
 		}
 
-		public void setLanguage(string country)
+		private void setLanguage(string country)
 		{
 			this.country = country;
 			texts = settings.texts.First(t => t.Country == country).setText;

@@ -41,12 +41,12 @@ namespace BraraRen
 		public SettingsTexts texts;
 		public string country;
 		internal SettingsHelper settings = new SettingsHelper();
-		internal Routing routing = new Routing();
+		private Routing routing = new Routing();
 		internal Positions positions = new Positions();
 		internal CargoEDI cargo = new CargoEDI();
 		internal Form_Check form2;
-		internal List<string> faults = new List<string>();
-		internal List<string> warnings = new List<string>();
+		private List<string> faults = new List<string>();
+		private List<string> warnings = new List<string>();
 		private string[] lines;
 		private string file = "";
 		#endregion

@@ -10,14 +10,9 @@ namespace BraraRen.Tests
     // Drives Form_Main as Program creates it and as its buttons do.
     internal static class Drive
     {
-        public static string Sample(string name)
-        {
-            return File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "samples", name));
-        }
-
         public static string[] SampleLines(string name)
         {
-            return Sample(name).Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            return File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "samples", name));
         }
 
         public static Form_Main Open(string kind)

@@ -22,6 +22,9 @@ namespace BraraRen.Tests
                 // Row 2 starts after row 1 and its line break.
                 Assert.Equal(lines[0].Length + 1, main.positions.positionOfCells.First(c => c.Radek == 2).SkutecnaPozice);
                 Assert.Contains("Soubor:", main.toolStripStatusLabel.Text);
+                Assert.True(main.button_Zkonrolovat.Enabled);
+                Drive.Load(main, new string[0]);
+                Assert.False(main.button_Zkonrolovat.Enabled);
             }
         }
 

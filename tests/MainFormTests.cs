@@ -49,6 +49,7 @@ namespace BraraRen.Tests
             {
                 Assert.NotNull(main.Icon);
                 Assert.True(main.form);
+                Assert.False(main.button_Zkonrolovat.Enabled);
                 Assert.Equal("Kontrola EDI 1.0", main.Text);
                 Assert.Equal("Routování", main.Group_Routovani.Text);
                 Assert.Equal(new[] { "CZ_Vnitro", "Export" }, main.comboBox_Tabulky.Items.Cast<string>());

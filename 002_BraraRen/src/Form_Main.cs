@@ -174,6 +174,7 @@ namespace BraraRen
 			richTextBoxEx.Clear();
 			new Parsing().parse(lines, chosen(), settings, positions.positionOfCells, richTextBoxEx);
 			new HighLighter().highLight(richTextBoxEx, positions.positionOfCells);
+			button_Zkonrolovat.Enabled = lines.Length > 0;
 			file = path;
 			toolStripStatusLabel.Text = texts.StripInfo + " " + file;
 		}
@@ -446,6 +447,7 @@ namespace BraraRen
 			// 
 			// button_Zkonrolovat
 			// 
+			this.button_Zkonrolovat.Enabled = false;
 			this.button_Zkonrolovat.Location = new System.Drawing.Point(115, 90);
 			this.button_Zkonrolovat.Name = "button_Zkonrolovat";
 			this.button_Zkonrolovat.Size = new System.Drawing.Size(95, 30);

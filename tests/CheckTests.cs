@@ -74,13 +74,15 @@ namespace BraraRen.Tests
             {
                 var lines = Drive.SampleLines("cargo.txt");
                 lines[5] = Drive.Set(main, lines[5], "Druh", "XX");
+                lines[7] = Drive.Set(main, lines[7], "Hmotnost", "00160");
+                lines[7] = Drive.Set(main, lines[7], "TerminCas", "0000");
                 lines[15] = Drive.Set(main, lines[15], "CelkemKusu", "00007");
                 lines[15] = Drive.Set(main, lines[15], "CelkemDobirka", "1500");
                 Drive.Load(main, lines);
                 main.check();
                 var faults = main.form2.richTextBox_Faults.Text.Split('\n');
                 Assert.Equal(new[] { "Řádek 6: Záznam F, Druh: neznámá manipulační jednotka ",
-                    "Řádek 16: Záznam L, Celkem dobírka: není zarovnáno nulami Záznam L, Celkem kusů: nesouhlasí se součtem kusů v záznamech F " }, faults);
+                    "Řádek 16: Celková váha nesouhlasí. Záznam L, Celkem dobírka: není zarovnáno nulami Záznam L, Celkem kusů: nesouhlasí se součtem kusů v záznamech F " }, faults);
                 Assert.True(main.form2.button_Highlight.Enabled);
             }
         }

@@ -1,3 +1,4 @@
+using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using BraraRen;
 using Xunit;
@@ -23,6 +24,9 @@ namespace BraraRen.Tests
                 Assert.Equal(lines[0].Length + 1, main.positions.positionOfCells.First(c => c.Radek == 2).SkutecnaPozice);
                 Assert.Contains("Soubor:", main.toolStripStatusLabel.Text);
                 Assert.True(main.button_Zkonrolovat.Enabled);
+                // An empty line between two shipments moves the next row's cells by its line break.
+                Drive.Load(main, new[] { lines[0], "", lines[1] });
+                Assert.Equal(lines[0].Length + 2, main.positions.positionOfCells.First(c => c.Radek == 2).SkutecnaPozice);
                 Drive.Load(main, new string[0]);
                 Assert.False(main.button_Zkonrolovat.Enabled);
             }
@@ -53,6 +57,7 @@ namespace BraraRen.Tests
         [Theory]
         [InlineData("Parcel", "12345678901", "1")]
         [InlineData("Cargo", "123456789012345", "2")]
+        [InlineData("Parcel", "00000000003", "0")]
         [InlineData("Parcel", "123456789012345", "Číslo zásilky Parcel musí mít 11 číslic.")]
         [InlineData("Cargo", "12345678901", "Číslo zásilky Cargo musí mít 15 číslic.")]
         [InlineData("Parcel", "1234567890A", "Zadejte jen číslice.")]
@@ -81,6 +86,17 @@ namespace BraraRen.Tests
                 main.button_Routovani.PerformClick();
                 Assert.Equal(shown, main.label_Routovani.Text);
             }
+        }
+
+        // A postal code as the routing lookup takes it: cleaned by withoutAll, checked by its country's pattern.
+        [Theory]
+        [InlineData("RU", "123456", true)]
+        [InlineData("HR", "00123", false)]
+        [InlineData("LV", "LV-1050", true)]
+        public void PostalCodeFollowsItsCountrysPattern(string country, string psc, bool valid)
+        {
+            var code = new PostCodePatterns(country, new PostCodePatterns().withoutAll(psc, country));
+            Assert.Equal(valid, Validator.TryValidateObject(code, new ValidationContext(code, null, null), null, true));
         }
     }
 }

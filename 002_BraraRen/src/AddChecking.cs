@@ -242,7 +242,7 @@ namespace BraraRen
 
             if (!(celkovaHmotnost == hmotnost))
             {
-                errT = errT + text.Check_Good + " ";
+                error = error + text.Check_Good + " ";
                 isGood = false;
             }
 

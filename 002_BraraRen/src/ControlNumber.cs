@@ -32,11 +32,12 @@ namespace BraraRen
                         // For 12345678901, odd positions sum to 26 and even positions to 20. So
                         // result = 26*3 + 20 + 1 = 99, limit = 100, controlValue = 1.
                         result = (a[0] * 3) + a[1] + 1;
-                        // Rounds up to the next multiple of ten strictly above result.
+                        // Rounds up to the next multiple of ten strictly above result; a result that
+                        // is already a multiple of ten gives 0.
                         limit = result / 10;
                         limit++;
                         limit *= 10;
-                        this.controlValue = limit - result;
+                        this.controlValue = (limit - result) % 10;
                     }
                     else
                     {
@@ -53,7 +54,7 @@ namespace BraraRen
                         limit = result / 10;
                         limit++;
                         limit *= 10;
-                        this.controlValue = limit - result;
+                        this.controlValue = (limit - result) % 10;
                     }
                     else
                     {

@@ -31,10 +31,8 @@ namespace BraraRen
             if (!String.IsNullOrEmpty(cas.Trim()))
             {
                 // The null provider means the current culture is used.
-                TimeSpan.TryParseExact(cas, pattern, null, out casD);
-
-                // A failed parse leaves TimeSpan.Zero, so success is judged by a non-zero result.
-                if (!casD.Equals(TimeSpan.Zero))
+                // Success is judged by the parse itself, since midnight parses to TimeSpan.Zero.
+                if (TimeSpan.TryParseExact(cas, pattern, null, out casD))
                 {
                     ok = true;
                 }

@@ -57,8 +57,8 @@ namespace BraraRen
                             index++;
                         }
                     }
-                    // The +1 accounts for the newline; empty lines are skipped here and do not
-                    // advance the offset or the row, although they are still appended below.
+                    // The +1 accounts for the newline; empty lines get no cells and do not advance
+                    // the row, only the offset by their own newline (below).
                     positionOfIndex += line.Length + 1;
                     row++;
                 }
@@ -79,8 +79,11 @@ namespace BraraRen
                     positionOfIndex += line.Length + 1;
                     row++;
                 }
-                // Every line, including empty ones, is appended, so the text box content and the
-                // computed offsets only agree when the input has no empty lines.
+                else
+                {
+                    positionOfIndex++;
+                }
+                // Every line, including empty ones, is appended, and each moves the offset.
                 rtb.AppendText(line + Environment.NewLine);
                 z++;
             }

@@ -51,7 +51,7 @@ namespace BraraRen
         [RegularExpression("^[1-9][0-9]{3}$")]
         public string HU { get; set; }
 
-        [RegularExpression("^[01-53]{2}[0-9]{3}$")]
+        [RegularExpression("^(0[1-9]|[1-4][0-9]|5[0-3])[0-9]{3}$")]
         public string HR { get; set; }
 
         [RegularExpression("^[1-9][0-9]{3}$")]
@@ -135,7 +135,7 @@ namespace BraraRen
         [RegularExpression("^[1-3][0-9]{4}$")]
         public string RS { get; set; }
 
-        [RegularExpression("^[101-129]{3}[0-9]{3}$")]
+        [RegularExpression("^(10[1-9]|1[12][0-9])[0-9]{3}$")]
         public string RU { get; set; }
 
         [RegularExpression("^[0-9]{6}$")]
@@ -232,8 +232,8 @@ namespace BraraRen
         }
 
         /// <summary>
-        /// Strips separators and prefixes from a postal code before matching. GB and LV keep
-        /// letters and digits, and every other country keeps digits only. For example "SW1A 1AA"
+        /// Strips separators and prefixes from a postal code before matching. GB keeps letters
+        /// and digits, and every other country keeps digits only. For example "SW1A 1AA"
         /// with "GB" gives "SW1A1AA", and "NL-1234" with "NL" gives "1234". A null postCode throws.
         /// </summary>
         public string withoutAll(string postCode, string stat)
@@ -264,8 +264,7 @@ namespace BraraRen
         /// </summary>
         enum Countries
         {
-            GB,
-            LV
+            GB
         }
     }
 }

@@ -88,6 +88,7 @@ namespace BraraRen
                 }
                 catch (Exception ex)
                 {
+                    helper.Clear();
                     MessageBox.Show(ex.Message, upozorneni, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
                     continue;

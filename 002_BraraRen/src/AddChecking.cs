@@ -32,7 +32,7 @@ namespace BraraRen
                     {
                         list.Add(text.Check_Cargo_000);
                     }
-                    else if (!nasledujici.Contains(cargo.getPrefixes()[i + 1].ToString()))
+                    else if (i + 1 < cargo.getPrefixes().Count && !nasledujici.Contains(cargo.getPrefixes()[i + 1].ToString()))
                     {
                         // Reported line number is i+2, the line of the offending successor.
                         list.Add((i + 2) + text.Check_Cargo_Wrong + " (" + text.Check_Expect + " " +

@@ -93,7 +93,7 @@ namespace BraraRen
         /// </summary>
         [Required(ErrorMessage = "180")]
         [RegularExpression(@"^\d\w+$", ErrorMessage = "181")]
-        [StringLength(7, MinimumLength = 3, ErrorMessage = "181")]
+        [StringLength(7, MinimumLength = 3, ErrorMessage = "182")]
         public string PSC { get; set; }
 
         [Required(ErrorMessage = "190")]

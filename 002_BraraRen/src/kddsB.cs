@@ -9,7 +9,7 @@ namespace BraraRen
 	{
 		#region Property
 		[Required( ErrorMessage = "1B0" )]
-		[RegularExpression( "B", ErrorMessage = "´1B1" )]
+		[RegularExpression( "B", ErrorMessage = "1B1" )]
 		public string Zaznam { get; set; }
 
 		[Required( ErrorMessage = "2B0" )]

@@ -1,11 +1,11 @@
 using System.Collections.Generic;
 using System.Drawing;
-using Tarro.Windows.Forms;
+using System.Windows.Forms;
 
 namespace BraraRen
 {
 	/// <summary>
-	/// Colours ranges of a Tarro RichTextBox by moving its selection; the selection is left on the
+	/// Colours ranges of a RichTextBox by moving its selection; the selection is left on the
 	/// last item afterwards.
 	/// </summary>
 	class HighLighter

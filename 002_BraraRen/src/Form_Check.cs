@@ -46,7 +46,7 @@ namespace BraraRen
 			this.richTextBox_Warnings.Clear();
 		}
 
-		private void Form2_FormClosing(object sender, FormClosingEventArgs e)
+		private void Form_Check_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			// Tells the main form this window is gone, so it may open a new one.
 			mainForm.form = true;
@@ -54,7 +54,7 @@ namespace BraraRen
 		#endregion
 
 		#region click
-		private void button12_Click(object sender, EventArgs e)
+		private void button_Highlight_Click(object sender, EventArgs e)
 		{
 			// The main form does the highlighting before this window closes, so the results are
 			// still readable during the call.
@@ -70,7 +70,7 @@ namespace BraraRen
 			this.Close();
 		}
 
-		private void button22_Click(object sender, EventArgs e)
+		private void button_Close_Click(object sender, EventArgs e)
 		{
 			this.Close();
 		}
@@ -306,7 +306,7 @@ namespace BraraRen
 			this.button_Close.TabIndex = 1;
 			this.button_Close.Text = "Zavřít";
 	        this.button_Close.UseVisualStyleBackColor = true;
-			this.button_Close.Click += new System.EventHandler(this.button22_Click);
+			this.button_Close.Click += new System.EventHandler(this.button_Close_Click);
 			// 
 			// button_Highlight
 			// 
@@ -317,7 +317,7 @@ namespace BraraRen
 			this.button_Highlight.TabIndex = 0;
 			this.button_Highlight.Text = "Zvýraznit";
 	        this.button_Highlight.UseVisualStyleBackColor = true;
-			this.button_Highlight.Click += new System.EventHandler(this.button12_Click);
+			this.button_Highlight.Click += new System.EventHandler(this.button_Highlight_Click);
 			// 
 			// Form_Check
 			// 
@@ -332,7 +332,7 @@ namespace BraraRen
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Výpis chyb";
 			this.TopMost = true;
-			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form2_FormClosing);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form_Check_FormClosing);
 			this.splitContainer1.Panel1.ResumeLayout(false);
 			this.splitContainer1.Panel2.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).EndInit();

@@ -26,11 +26,11 @@ namespace BraraRen
         public string Prazdne2 { get; set; }
 
         /// <summary>
-        /// Currency must name a Love member or one of its values, so "EUR", "CZK", "0" and "1"
+        /// Currency must name a Meny member or one of its values, so "EUR", "CZK", "0" and "1"
         /// pass.
         /// </summary>
         [Required(ErrorMessage = "6K0")]
-        [EnumDataType(typeof(Love), ErrorMessage = "6K1")]
+        [EnumDataType(typeof(Meny), ErrorMessage = "6K1")]
         public string Mena { get; set; }
 
         [RegularExpression(@"^\s+$", ErrorMessage = "7K1")]
@@ -60,7 +60,7 @@ namespace BraraRen
             Radek = _radek;
         }
 
-        private enum Love
+        private enum Meny
         {
             EUR = 0,
             CZK = 1

@@ -256,7 +256,7 @@ namespace BraraRen
                 // null and InnerText throws. Names must match the file exactly, including the
                 // accented and misspelled ones.
                 _text.setText.Group_Cislice = textNode["Text_Group_Cislice"].InnerText;
-                _text.setText.Group_Odeislatel = textNode["Text_Group_Odesilatel"].InnerText;
+                _text.setText.Group_Odesilatel = textNode["Text_Group_Odesilatel"].InnerText;
                 _text.setText.Group_Routovani = textNode["Text_Group_Routovani"].InnerText;
                 _text.setText.Group_Validace = textNode["Text_Group_Validace"].InnerText;
                 _text.setText.Kodovani_Nevim = textNode["Text_Kodovani_Nevim"].InnerText;

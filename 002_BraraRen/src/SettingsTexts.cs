@@ -51,7 +51,7 @@ namespace BraraRen
         [Required]
         public string Group_Validace { get; set; }
         [Required]
-        public string Group_Odeislatel { get; set; }
+        public string Group_Odesilatel { get; set; }
         [Required]
         public string Group_Cislice { get; set; }
         [Required]
@@ -159,7 +159,7 @@ namespace BraraRen
         public SettingsTexts(string _verze, string _verze_text, string _routovani_psc, string _routovani_tabulky, string _odesilatel_psc, string _odesilatel_bezpsc, string _odesilatel_spatnepsc, string _zasilky, string _struktura, string _struktura_ok, string _struktura_ko, string _logika, string _logika_ok, string _zkontrolovat, string _nacist, string _rozbalit, string _sbalit, string _group_validace, string _group_odesilatel, string _group_cislice, string _group_routovani, string _kodovani_nevim, string _kodovani_utf, string _messagebox_upozorneni, string _messagebox_info, string _stripinfo, string _vypis, string _vypis_chyby, string _vypis_varovani, string _kc_11, string _kc_15, string _kc_jenomCisla, string _kr_Jenom5, string _kr_BadPSC, string _kr_Neexistuje, string _radek, string _radky, string _v_BadPSC, string _v_BadDepo, string _v_BadRoute, string _radky_2, string _check_RP, string _check_Cargo_A, string _check_Cargo_000, string _check_Cargo_Wrong, string _check_Cargo_Wrong_2, string _check_Cargo_L, string _check_Cargo_999, string _check_Lenght_1, string _check_Lenght_2, string _check_Good, string _check_Expect,string _close, string _highlight)
         {
             this.Group_Cislice = _group_cislice;
-            this.Group_Odeislatel = _group_odesilatel;
+            this.Group_Odesilatel = _group_odesilatel;
             this.Group_Routovani = _group_routovani;
             this.Group_Validace = _group_validace;
             this.Kodovani_Nevim = _kodovani_nevim;

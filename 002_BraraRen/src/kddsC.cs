@@ -69,7 +69,7 @@ namespace BraraRen
 	/// </summary>
 	internal class KddsCC : KddsC
 	{
-		public string OdesilatelKontaktniOsoab { get; set; }
+		public string OdesilatelKontaktniOsoba { get; set; }
 
 		public string OdesilatelTelefon { get; set; }
 
@@ -91,7 +91,7 @@ namespace BraraRen
 			// Prazdne2 is not set here, so it stays null and its blank check passes.
 			this.CisloZakaznika = _cisloZakaznika.TrimStart();
 			this.Radek = _radek;
-	        this.OdesilatelKontaktniOsoab = _osoba;
+	        this.OdesilatelKontaktniOsoba = _osoba;
 	        this.OdesilatelTelefon = _telefon;
 		}
 	}

@@ -56,7 +56,7 @@ namespace BraraRen
 	/// </summary>
 	internal class KddsDD : KddsD
 	{
-		public string PrijemceKOnatktniOsoba { get; set; }
+		public string PrijemceKontaktniOsoba { get; set; }
 
 		public string PrijemceTelefon { get; set; }
 
@@ -72,7 +72,7 @@ namespace BraraRen
 			this.Pozice = _pozice;
 			this.PrijemceJmeno1 = _prijemce1;
 			this.PrijemceJmeno2 = _prijemce2;
-	        this.PrijemceKOnatktniOsoba = _osoba;
+	        this.PrijemceKontaktniOsoba = _osoba;
 	        this.PrijemceTelefon = _telefon;
 			this.Radek = _radek;
 		}

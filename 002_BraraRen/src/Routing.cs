@@ -102,20 +102,20 @@ namespace BraraRen
         {
             var helpList = new ListRoute();
             helpList.Name = file.Substring(0, file.Length - 4);
-            string depo = "";
-            string interni = "";
-            string pscDo = "";
+            string fix = "";
+            string stat = "";
             string pscOd = "";
-            string timePlus = "";
-            string timeMinus = "";
+            string pscDo = "";
             string trasa = "";
+            string interni = "";
+            string depo = "";
             string text = "";
             foreach (string it in helper)
             {
-                int hound = 0;
+                int tokenCount = 0;
 
-                // Splits a line on whitespace; a seven-character token is split into depot (2),
-                // route (3) and interni (2), and the next two tokens fill pscDo and pscOd.
+                // Splits a line on whitespace; a seven-character token is split into fix (2),
+                // depot (3) and country (2), and the next two tokens fill pscOd and pscDo.
                 for (int i = 0; i < it.Length; i++)
                 {
                     if (char.IsWhiteSpace(it[i]))
@@ -124,21 +124,21 @@ namespace BraraRen
                             text = "";
                         else if (text.Length == 7)
                         {
-                            depo = text.Substring(0, 2);
-                            trasa = text.Substring(2, 3);
-                            interni = text.Substring(5, 2);
+                            fix = text.Substring(0, 2);
+                            depo = text.Substring(2, 3);
+                            stat = text.Substring(5, 2);
                             text = "";
-                            hound++;
+                            tokenCount++;
                         }
-                        else if (hound == 1)
-                        {
-                            pscDo = text;
-                            text = "";
-                            hound++;
-                        }
-                        else if (hound == 2)
+                        else if (tokenCount == 1)
                         {
                             pscOd = text;
+                            text = "";
+                            tokenCount++;
+                        }
+                        else if (tokenCount == 2)
+                        {
+                            pscDo = text;
                             text = "";
                         }
 
@@ -153,14 +153,12 @@ namespace BraraRen
                 }
                 // The last token stays in text after the loop and must be at least 13 characters,
                 // or Substring throws and the whole file is skipped.
-                timePlus = text.Substring(0, 4);
-                timeMinus = text.Substring(4, 9);
+                trasa = text.Substring(0, 4);
+                interni = text.Substring(4, 9);
 
                 text = "";
 
-                // The arguments go in by position, so depo lands in Fix, trasa in Depo, interni in
-                // Stat and so on, not in the properties of the same name.
-                helpList.listR.Add(new SettingsRoute(depo, trasa, interni, pscDo, pscOd, timePlus, timeMinus));
+                helpList.listR.Add(new SettingsRoute(fix, depo, stat, pscOd, pscDo, trasa, interni));
 
             }
 
@@ -174,7 +172,7 @@ namespace BraraRen
             int.TryParse(psc, out int_psc);
 
             // Only rows whose Stat matches the country are searched.
-            List<SettingsRoute> hlp = chosenRoute.Cast<SettingsRoute>().Where(w => w.Stat == stat).ToList();
+            List<SettingsRoute> hlp = chosenRoute.Where(w => w.Stat == stat).ToList();
 
             try
             {

@@ -24,13 +24,13 @@ namespace BraraRen
 
                 // Assumes every message has at least one character; an empty message makes
                 // Substring throw.
-                string errText = it.ErrorMessage.Substring(0, it.ErrorMessage.Length - 1);
+                string errPosition = it.ErrorMessage.Substring(0, it.ErrorMessage.Length - 1);
 
-                string errPosition = it.ErrorMessage.Substring(it.ErrorMessage.Length - 1, 1);
+                string errText = it.ErrorMessage.Substring(it.ErrorMessage.Length - 1, 1);
 
-                if (!int.TryParse(errText, out number))
+                if (!int.TryParse(errPosition, out number))
                 {
-                    string nameHelper = errText.Substring(0, errText.Length - 1);
+                    string nameHelper = errPosition.Substring(0, errPosition.Length - 1);
                     int.TryParse(nameHelper, out number);
                 }
 
@@ -46,9 +46,9 @@ namespace BraraRen
                 }
 
 
-                // Arguments go in as message, position character, code, so inside errMess the code
-                // is matched against Pos and the position character picks the text.
-                it.ErrorMessage = errMess(it.ErrorMessage, errPosition, errText, listErr);
+                // The position before the last character is matched against Pos, and the last
+                // character picks the text.
+                it.ErrorMessage = errMess(it.ErrorMessage, errText, errPosition, listErr);
 
 
                 helper.Add(it.ErrorMessage);
@@ -100,13 +100,13 @@ namespace BraraRen
 
             // For "123A", the code is "123" and the last character "A"; if "12XA" fails to parse,
             // "12X" is cut to "12".
-            string errText = errMessage.Substring(0, errMessage.Length - 1);
+            string errPosition = errMessage.Substring(0, errMessage.Length - 1);
 
-            string errPosition = errMessage.Substring(errMessage.Length - 1, 1);
+            string errText = errMessage.Substring(errMessage.Length - 1, 1);
 
-            if (!int.TryParse(errText, out number))
+            if (!int.TryParse(errPosition, out number))
             {
-                string nameHelper = errText.Substring(0, errText.Length - 1);
+                string nameHelper = errPosition.Substring(0, errPosition.Length - 1);
                 int.TryParse(nameHelper, out number);
             }
 
@@ -120,7 +120,7 @@ namespace BraraRen
             }
 
 
-            errMessage = errMess(errMessage, errPosition, errText, listErr);
+            errMessage = errMess(errMessage, errText, errPosition, listErr);
 
 
             // The trailing space lets callers join several texts without adding a separator.
@@ -128,8 +128,8 @@ namespace BraraRen
         }
         #region
         /// <summary>
-        /// The parameter named text carries the single trailing character and position carries the
-        /// code; only "0" to "5" pick a text, any other character returns the message unchanged.
+        /// text is the single trailing character and position the code before it; only "0" to "5"
+        /// pick a text, any other character returns the message unchanged.
         /// </summary>
         private string errMess(string errMessage, string text, string position, List<SettingsErrors> listErr)
         {
@@ -140,34 +140,28 @@ namespace BraraRen
             {
                 // When no entry has a matching Pos, FirstOrDefault gives null and the message
                 // becomes null.
-                var helper = listErr.Where(it => it.Pos.Equals(position)).Select(it => it.Text1).FirstOrDefault();
-                errMessage = helper;
+                errMessage = listErr.Where(it => it.Pos.Equals(position)).Select(it => it.Text1).FirstOrDefault();
             }
             else if (text.Equals("2"))
             {
-                var helper = listErr.Where(it => it.Pos.Equals(position)).Select(it => it.Text2).FirstOrDefault();
-                errMessage = helper;
+                errMessage = listErr.Where(it => it.Pos.Equals(position)).Select(it => it.Text2).FirstOrDefault();
             }
             else if (text.Equals("0"))
             {
-                var helper = listErr.Where(it => it.Pos.Equals(position)).Select(it => it.Text0).FirstOrDefault();
-                errMessage = helper;
+                errMessage = listErr.Where(it => it.Pos.Equals(position)).Select(it => it.Text0).FirstOrDefault();
             }
             else if (text.Equals("3"))
             {
-                var helper = listErr.Where(it => it.Pos.Equals(position)).Select(it => it.Text3).FirstOrDefault();
-                errMessage = helper;
+                errMessage = listErr.Where(it => it.Pos.Equals(position)).Select(it => it.Text3).FirstOrDefault();
 
             }
             else if (text.Equals("4"))
             {
-                var helper = listErr.Where(it => it.Pos.Equals(position)).Select(it => it.Text4).FirstOrDefault();
-                errMessage = helper;
+                errMessage = listErr.Where(it => it.Pos.Equals(position)).Select(it => it.Text4).FirstOrDefault();
             }
             else if (text.Equals("5"))
             {
-                var helper = listErr.Where(it => it.Pos.Equals(position)).Select(it => it.Text5).FirstOrDefault();
-                errMessage = helper;
+                errMessage = listErr.Where(it => it.Pos.Equals(position)).Select(it => it.Text5).FirstOrDefault();
             }
             return errMessage;
         }

@@ -196,9 +196,9 @@ namespace BraraRen
                 // A missing Code attribute adds a null entry rather than failing.
                 foreach (XmlNode all in countryNode.ChildNodes)
                 {
-                    string inFile = safeGetItem(all, "Code");
+                    string code = safeGetItem(all, "Code");
 
-                    _countries.listGen.Add(new SettingsGeneral(inFile));
+                    _countries.listGen.Add(new SettingsGeneral(code));
                 }
 
                 this.countries.Add(_countries);
@@ -211,11 +211,11 @@ namespace BraraRen
             document.XmlResolver = null;
             document.Load(settingsFile);
 
-            XmlNode countryListNode = document.SelectSingleNode("CargoRecords");
-            foreach (XmlNode countryNode in countryListNode.ChildNodes)
+            XmlNode recordListNode = document.SelectSingleNode("CargoRecords");
+            foreach (XmlNode recordNode in recordListNode.ChildNodes)
             {
-                string _inFile = safeGetItem(countryNode, "File");
-                string _insert = safeGetItem(countryNode, "After");
+                string _inFile = safeGetItem(recordNode, "File");
+                string _insert = safeGetItem(recordNode, "After");
                 // After is required, because Split on null throws. The pieces are not trimmed, so
                 // "a, b" gives "a" and " b".
                 string[] _afterInsert = _insert.Split(',');
@@ -234,9 +234,9 @@ namespace BraraRen
             foreach (XmlNode unitNode in unitListNode.ChildNodes)
             {
                 // A missing Code attribute adds a null unit.
-                string _inFile = safeGetItem(unitNode, "Code");
+                string _code = safeGetItem(unitNode, "Code");
 
-                this.units.Add(new SettingsUnits(_inFile));
+                this.units.Add(new SettingsUnits(_code));
             }
         }
 

@@ -32,7 +32,7 @@ namespace BraraRen
                     {
                         list.Add(text.Check_Cargo_000);
                     }
-                    else if (i + 1 < cargo.getPrefixes().Count && !nasledujici.Contains(cargo.getPrefixes()[i + 1].ToString()))
+                    else if (i + 1 < cargo.getPrefixes().Count && !nasledujici.Contains(cargo.getPrefixes()[i + 1]))
                     {
                         // Reported line number is i+2, the line of the offending successor.
                         list.Add((i + 2) + text.Check_Cargo_Wrong + " (" + text.Check_Expect + " " +
@@ -43,7 +43,7 @@ namespace BraraRen
                 {
                     var nasledujici = records.Where(f => f.Zaznam == zaznam).FirstOrDefault()
                         .Nasledujici;
-                    if (!nasledujici.Contains(cargo.getPrefixes()[i + 1].ToString()))
+                    if (!nasledujici.Contains(cargo.getPrefixes()[i + 1]))
                     {
                         list.Add((i + 2) + text.Check_Cargo_Wrong + " (" + text.Check_Expect + " " +
                                  String.Join(",", nasledujici) + " ).");

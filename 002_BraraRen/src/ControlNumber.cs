@@ -22,8 +22,8 @@ namespace BraraRen
 
             try
             {
-                // The parsed value is not used. This only checks that the input is numeric.
-                long num = long.Parse(inputNum);
+                // The parsed value is not kept. This only checks that the input is numeric.
+                long.Parse(inputNum);
                 if (chosen.Equals("Parcel"))
                 {
                     if (inputNum.Length == 11)

@@ -29,7 +29,6 @@ namespace BraraRen
                 .settingsList;
             var positionOfIndex = 0;
             var row = 1;
-            var z = 0;
             // Only the first entry's preFix decides the mode: null means one layout for every
             // line, otherwise the first character of each line selects the ranges.
             var tempPreFix = settings.Select(it => it.preFix).FirstOrDefault();
@@ -85,7 +84,6 @@ namespace BraraRen
                 }
                 // Every line, including empty ones, is appended, and each moves the offset.
                 rtb.AppendText(line + Environment.NewLine);
-                z++;
             }
         }
 
@@ -107,7 +105,6 @@ namespace BraraRen
             {
                 if (!string.IsNullOrEmpty(line))
                 {
-                    var index = 1;
                     for (var i = 0; i < line.Length; i++)
                     {
                         // A field break is placed before the character at each range end, so the
@@ -118,7 +115,6 @@ namespace BraraRen
                         {
                             stringArr.Add(item);
                             item = "";
-                            index++;
                         }
                         item = item + line.Substring(i, 1);
                     }
@@ -176,7 +172,6 @@ namespace BraraRen
             {
                 if (!string.IsNullOrEmpty(line))
                 {
-                    var index = 1;
                     var zaznam = line.Substring(0, 1);
                     string position;
                     try
@@ -198,7 +193,6 @@ namespace BraraRen
                         {
                             stringArr.Add(item);
                             item = "";
-                            index++;
                         }
                         item = item + line.Substring(i, 1);
                     }
